@@ -16,5 +16,22 @@ namespace Element14.Element14
             this.preferences = preferences;
             this.client = client;
         }
+
+        public string CustomerId
+        {
+            get { return preferences.CustomerId; }
+        }
+
+        public string SecretKey
+        {
+            get { return preferences.SecretKey; }
+        }
+
+        public void Save(string customerId, string secretKey)
+        {
+            preferences.CustomerId = customerId;
+            preferences.SecretKey = secretKey;
+            preferences.Save(null);
+        }
     }
 }
