@@ -35,9 +35,8 @@ namespace SDKSupplier
 
         protected override string DoGetSearchUrl(string argPartNumber)
         {
-            // The part number is inserted without URL encoding, so characters such as '&' or
-            // spaces pass into the query as typed.
-            return string.Format("http://www.newark.com/Search?st={0}", argPartNumber);
+            // The part number is URL encoded, so characters such as '&' or spaces stay in the term.
+            return string.Format("http://www.newark.com/Search?st={0}", System.Uri.EscapeDataString(argPartNumber));
         }
 
         protected override IOptionsPage GetOptionsPageImpl()
