@@ -65,8 +65,7 @@ namespace SDKSupplier
         {
             // Control styling is initialised before the supplier and its forms are built.
             Altium.Controls.Style.Init();
-           NewarkSupplier supplier = new NewarkSupplier(NewarkSupplier.SupplierName, client);
-            return supplier;
+            return new NewarkSupplier(NewarkSupplier.SupplierName, client);
         }
     }
 
